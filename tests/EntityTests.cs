@@ -15,7 +15,7 @@ public class EntityTests
 
         Assert.Equal("t_wf_workflow_instance", table.Name);
         Assert.Equal("id", table.Key);
-        Assert.Equal(new[] { "add_time", "add_user", "caption", "code", "current_task_id", "id", "status", "workflow_data_key_value", "workflow_id" }, columns);
+        Assert.Equal(new[] { "add_time", "add_user", "caption", "code", "current_task_id", "end_time", "id", "start_time", "status", "workflow_data_key_value", "workflow_id" }, columns);
     }
 
     [Fact]

@@ -60,12 +60,14 @@ namespace calsaVio.WorkFlow.Entity
             set { _status = value; }
         }
         DateTime _start_time;
+        [Column]
         public DateTime start_time
         {
             get { return _start_time; }
             set { _start_time = value; }
         }
         DateTime _end_time;
+        [Column]
         public DateTime end_time
         {
             get { return _end_time; }
